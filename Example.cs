@@ -1,0 +1,10 @@
+// Plays Unity's part: calls myAds' Start once, then its Update once a second.
+using System.Reflection;
+var ads = new myAds { appKey = args[0] };
+var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+typeof(myAds).GetMethod("Start", flags).Invoke(ads, null);
+UnityEngine.Time.deltaTime = 1;
+for (int second = 0; second < int.Parse(args[1]); second++)
+{
+	typeof(myAds).GetMethod("Update", flags).Invoke(ads, null);
+}
