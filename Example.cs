@@ -4,7 +4,8 @@ var ads = new myAds { appKey = args[0] };
 var flags = BindingFlags.Instance | BindingFlags.NonPublic;
 typeof(myAds).GetMethod("Start", flags).Invoke(ads, null);
 UnityEngine.Time.deltaTime = 1;
+var update = typeof(myAds).GetMethod("Update", flags);
 for (int second = 0; second < int.Parse(args[1]); second++)
 {
-	typeof(myAds).GetMethod("Update", flags).Invoke(ads, null);
+	update.Invoke(ads, null);
 }
