@@ -1,4 +1,4 @@
-// Plays Unity's part: calls myAds' Start once, then its Update once a second.
+// Plays Unity: myAds' Start once, then Update once a second.
 using System.Reflection;
 var ads = new myAds { appKey = args[0] };
 var flags = BindingFlags.Instance | BindingFlags.NonPublic;

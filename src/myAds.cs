@@ -10,9 +10,17 @@ public class myAds : MonoBehaviour
 
 	private float AdTime = 180f;
 	private float CB = 120f;
+	private static myAds instance;
 
 	void Start()
 	{
+		if (instance != null)
+		{
+			Destroy(gameObject);
+			return;
+		}
+		instance = this;
+
 		//Chartboost
 		Chartboost.setAutoCacheAds(true);
 		Chartboost.showInterstitial(CBLocation.HomeScreen);

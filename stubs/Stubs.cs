@@ -1,10 +1,12 @@
-// Stand-ins for the Unity engine and the Chartboost and Appodeal ad SDKs: ads are printed.
+// Stand-ins for Unity, Chartboost and Appodeal: ads are printed.
+using System;
 namespace UnityEngine
 {
 	public class MonoBehaviour
 	{
 		public object gameObject;
 		public static void DontDestroyOnLoad(object target) { }
+		public static void Destroy(object target) { }
 	}
 	public static class Time
 	{
@@ -18,7 +20,7 @@ namespace ChartboostSDK
 	public static class Chartboost
 	{
 		public static void setAutoCacheAds(bool on) { }
-		public static void showInterstitial(CBLocation at) { System.Console.WriteLine("Chartboost ad at " + at); }
+		public static void showInterstitial(CBLocation at) { Console.WriteLine("Chartboost ad at " + at); }
 	}
 }
 namespace AppodealAds.Unity.Api
@@ -27,8 +29,8 @@ namespace AppodealAds.Unity.Api
 	{
 		public const int INTERSTITIAL = 1, SKIPPABLE_VIDEO = 2, REWARDED_VIDEO = 4;
 		public static void confirm(int types) { }
-		public static void initialize(string appKey, int types) { System.Console.WriteLine("Appodeal key " + appKey); }
+		public static void initialize(string appKey, int types) { Console.WriteLine("Appodeal key " + appKey); }
 		public static void setAutoCache(int types, bool on) { }
-		public static void show(int types) { System.Console.WriteLine("Appodeal ad types " + types); }
+		public static void show(int types) { Console.WriteLine("Appodeal ad types " + types); }
 	}
 }
